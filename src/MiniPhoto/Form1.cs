@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MiniPhoto.AppHelper;
 using DorsaZo.INI;
+using MiniPhoto.Properties;
 
 namespace MiniPhoto
 {
@@ -1000,16 +1001,17 @@ namespace MiniPhoto
         private System.Drawing.Drawing2D.InterpolationMode GetInterpolationMode()
         {
             System.Drawing.Drawing2D.InterpolationMode interpolationMode;
-            // Any index outside 0–6, including no selection, gives Default.
+            // The case numbers follow the order of language_InterpolationMode. Index 0 and any
+            // index outside 1–7, including no selection, give Default.
             switch (comboInterpolationMode.SelectedIndex)
             {
-                case 0: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Low; break; }
-                case 1: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.High; break; }
-                case 2: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bilinear; break; }
-                case 3: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bicubic; break; }
-                case 4: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor; break; }
-                case 5: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear; break; }
-                case 6: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic; break; }
+                case 1: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Low; break; }
+                case 2: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.High; break; }
+                case 3: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bilinear; break; }
+                case 4: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bicubic; break; }
+                case 5: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor; break; }
+                case 6: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear; break; }
+                case 7: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic; break; }
                 default: { interpolationMode = System.Drawing.Drawing2D.InterpolationMode.Default; break; }
             }
             return interpolationMode;
