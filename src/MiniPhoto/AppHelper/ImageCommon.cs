@@ -144,7 +144,10 @@ namespace MiniPhoto.AppHelper
             }
             #endregion
 
-            bmp.RotateFlip(model.FiltersRotateFlipType);
+            if (model.FiltersRotateFlipType != RotateFlipType.RotateNoneFlipNone)
+            {
+                bmp = Turn(bmp, model.FiltersRotateFlipType);
+            }
 
             if (bmp.Width >= model.AddWatermarkMinimumWidth && bmp.Height >= model.AddWatermarkMinimumHeight)
             {
@@ -167,6 +170,31 @@ namespace MiniPhoto.AppHelper
             using (bmp)
             {
                 return filter.Apply(bmp);
+            }
+        }
+
+        /// <summary>
+        /// 翻转: turns the picture by drawing it, since libgdiplus's RotateFlip crashes on 24bpp
+        /// bitmaps and leaves the flips undone. Like RotateFlip it turns clockwise first, then
+        /// flips horizontally; disposes the picture it was given.
+        /// </summary>
+        private static Bitmap Turn(Bitmap bmp, RotateFlipType type)
+        {
+            int t = (int)type;
+            bool swap = (t & 1) == 1;
+            using (bmp)
+            {
+                Bitmap turned = new Bitmap(swap ? bmp.Height : bmp.Width, swap ? bmp.Width : bmp.Height, bmp.PixelFormat);
+                using (Graphics g = Graphics.FromImage(turned))
+                {
+                    g.InterpolationMode = InterpolationMode.NearestNeighbor;
+                    g.PixelOffsetMode = PixelOffsetMode.Half;
+                    g.TranslateTransform(turned.Width / 2f, turned.Height / 2f);
+                    g.ScaleTransform(t >= 4 ? -1 : 1, 1);
+                    g.RotateTransform(90 * (t & 3));
+                    g.DrawImage(bmp, new RectangleF(-bmp.Width / 2f, -bmp.Height / 2f, bmp.Width, bmp.Height));
+                }
+                return turned;
             }
         }
 
