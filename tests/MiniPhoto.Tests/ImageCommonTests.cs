@@ -151,6 +151,30 @@ namespace MiniPhoto.Tests
         }
 
         [Fact]
+        public void NearestNeighborEnlargesInHardStepsAndBicubicInSmoothOnes()
+        {
+            Bitmap checkers = new Bitmap(8, 6);
+            for (int i = 0; i < 48; i++) checkers.SetPixel(i % 8, i / 8, i % 2 == 0 ? Color.Black : Color.White);
+            ImageCommonModel model = new ImageCommonModel();
+
+            model.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
+            Bitmap hard = (Bitmap)Common(model).WatermarkReview(checkers);
+            model.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+            Bitmap smooth = (Bitmap)Common(model).WatermarkReview(checkers);
+
+            Assert.Equal(0, GreyPixels(hard));
+            Assert.True(GreyPixels(smooth) > 0);
+        }
+
+        static int GreyPixels(Bitmap bmp)
+        {
+            int count = 0;
+            for (int x = 0; x < bmp.Width; x++)
+                if (bmp.GetPixel(x, 50).R > 20 && bmp.GetPixel(x, 50).R < 235) count++;
+            return count;
+        }
+
+        [Fact]
         public void TheCutModesTakeTheCentredPartMovedByTheOffsets()
         {
             Bitmap src = new Bitmap(SavePicture(Path.Combine(dir, "cut.png"), 1000, 400, ImageFormat.Png));

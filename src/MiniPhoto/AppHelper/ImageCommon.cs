@@ -266,8 +266,11 @@ namespace MiniPhoto.AppHelper
             {
                 g.InterpolationMode = model.InterpolationMode;
                 g.SmoothingMode = model.SmoothingMode;
-                g.PixelOffsetMode = PixelOffsetMode.Half;
-                g.DrawImage(src, new RectangleF(0, 0, width, height), part, GraphicsUnit.Pixel);
+                // The part is mapped onto the bitmap by a transform: libgdiplus ignores the
+                // interpolation mode when DrawImage is given a source rectangle.
+                g.ScaleTransform(width / part.Width, height / part.Height);
+                g.TranslateTransform(-part.X, -part.Y);
+                g.DrawImage(src, new RectangleF(0, 0, ow, oh));
             }
             return bmp;
         }
