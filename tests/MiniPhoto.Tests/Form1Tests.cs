@@ -27,10 +27,10 @@ namespace MiniPhoto.Tests
             return typeof(Form1).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
 
-        static void Pump(Func<bool> done)
+        static void Pump(Func<bool> done, double seconds = 20)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(20))
+            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(seconds))
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -111,9 +111,12 @@ namespace MiniPhoto.Tests
             {
                 using (Form1 form = Open())
                 {
+                    // each change starts a preview thread, which must end before the window does
                     Get<ComboBox>(form, "txtWatermarkText").Text = "水印 MiniPhoto";
-                    Get<ComboBox>(form, "comboRotate").SelectedIndex = 3;
+                    Pump(() => false, 1);
                     Get<HScrollBar>(form, "hsAlpha").Value = 30;
+                    Pump(() => false, 1);
+                    Get<ComboBox>(form, "comboRotate").SelectedIndex = 3;
                     // the preview follows the turn
                     Pump(() => Get<PictureBox>(form, "pictureBox1").Image.Height == 800);
                     Assert.Equal(600, Get<PictureBox>(form, "pictureBox1").Image.Width);
