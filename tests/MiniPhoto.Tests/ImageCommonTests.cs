@@ -137,6 +137,7 @@ namespace MiniPhoto.Tests
         [InlineData(ImageCommon.ThumbnailMode.指定高, 800, 100, 250, 100)]
         [InlineData(ImageCommon.ThumbnailMode.指定高宽缩放, 300, 300, 300, 300)]
         [InlineData(ImageCommon.ThumbnailMode.指定高宽裁减, 300, 300, 300, 300)]
+        [InlineData(ImageCommon.ThumbnailMode.指定高宽裁减, 0, 600, 1, 600)]
         [InlineData(ImageCommon.ThumbnailMode.等比缩放, 0, 0, 1000, 400)]
         public void EachZoomModeGivesItsSize(ImageCommon.ThumbnailMode mode, int width, int height, int expectedWidth, int expectedHeight)
         {

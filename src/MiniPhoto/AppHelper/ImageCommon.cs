@@ -226,7 +226,10 @@ namespace MiniPhoto.AppHelper
                     case ThumbnailMode.指定高宽裁减:
                     case ThumbnailMode.指定高宽裁减高级:
                         {
-                            // the largest part with the output's shape, centred, then moved by CutX, CutY
+                            // the largest part with the output's shape, centred, then moved by CutX, CutY;
+                            // a side of 0 counts as the one pixel the output keeps
+                            toW = Math.Max(1, toW);
+                            toH = Math.Max(1, toH);
                             if ((double)ow / oh > toW / toH)
                             {
                                 part.Width = (float)(oh * toW / toH);
