@@ -561,25 +561,25 @@ namespace MiniPhoto
                                 Bitmap bmp = new Bitmap(img);
                                 string imgTitle = Path.GetFileName(img);
                                 // The title has the form "name (W×H)". WatermarkReview later cuts
-                                // the title at the first '(', so that character must stay in it.
+                                // the title at the last '(', so that character must stay in it.
                                 imgTitle = imgTitle + " (" + bmp.Width.ToString() + "×" + bmp.Height.ToString() + ")";
                                 groupWatermarkPreview.Invoke(new MethodInvoker(() =>
                                 {
                                     groupWatermarkPreview.Text = imgTitle;
                                 }));
-                                // 430×410 is roughly the client area of pictureBox1 (430×413).
-                                // Larger images are zoomed to fit; smaller ones are shown centred
-                                // at their actual size.
-                                if (bmp.Width > 430 || bmp.Height > 410)
-                                {
-                                    pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
-                                }
-                                else
-                                {
-                                    pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
-                                }
                                 pictureBox1.Invoke(new MethodInvoker(() =>
                                 {
+                                    // 430×410 is roughly the client area of pictureBox1 (430×413).
+                                    // Larger images are zoomed to fit; smaller ones are shown centred
+                                    // at their actual size.
+                                    if (bmp.Width > 430 || bmp.Height > 410)
+                                    {
+                                        pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
+                                    }
+                                    else
+                                    {
+                                        pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
+                                    }
                                     pictureBox1.Image = bmp;
                                 }));
                             }
@@ -678,7 +678,8 @@ namespace MiniPhoto
                 MessageBox.Show(language_ErrorTip + "：" + language_NotFoundImages, this.language_ErrorTip, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            string toDir = txtToPath.Text.Trim();
+            // GetMode read the text box on the UI thread; this runs on the worker.
+            string toDir = model.OutputPath;
             CreateDirectory(toDir);
 
             ImageCommon m = new ImageCommon();
@@ -757,7 +758,7 @@ namespace MiniPhoto
                 {
                     // The path is quoted so a folder with spaces opens as one argument. A failure
                     // here is ignored, since the files are already written.
-                    System.Diagnostics.Process.Start("explorer.exe", "\"" + this.txtToPath.Text.Trim() + "\"");
+                    System.Diagnostics.Process.Start("explorer.exe", "\"" + toDir + "\"");
                 }
                 catch (Exception) { }
             }
@@ -1136,29 +1137,31 @@ namespace MiniPhoto
                 m.ParameterModel = exModel;
 
                 Image newBmp = m.WatermarkReview(originalImage);
-                if (newBmp.Width > 430 || newBmp.Height > 410)
-                {
-                    pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
-
-                }
-                else
-                {
-                    pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
-                }
+                // The preview is a new bitmap, so the source is released at once.
+                originalImage.Dispose();
 
                 this.groupWatermarkPreview.Invoke(new MethodInvoker(() =>
                     {
                         string title = this.groupWatermarkPreview.Text;
-                        // Keeps the text before the first '(' and replaces the rest with the
+                        // Keeps the text before the last '(' and replaces the rest with the
                         // preview size. The title must therefore contain '('. SetLanguageToChinese
                         // and SetLanguageToEnglish set "(400×300)", and the selection handler
                         // writes "name (W×H)". Example: "a.jpg (3000×2000)" with a 400×267 preview
                         // becomes "a.jpg (400×267)".
-                        title = title.Substring(0, title.IndexOf('(')) + "(" + newBmp.Width.ToString() + "×" + newBmp.Height.ToString() + ")";
+                        title = title.Substring(0, title.LastIndexOf('(')) + "(" + newBmp.Width.ToString() + "×" + newBmp.Height.ToString() + ")";
                         this.groupWatermarkPreview.Text = title;
                     }));
                 this.pictureBox1.Invoke(new MethodInvoker(() =>
                 {
+                    if (newBmp.Width > 430 || newBmp.Height > 410)
+                    {
+                        pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
+
+                    }
+                    else
+                    {
+                        pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
+                    }
                     pictureBox1.Image = newBmp;
                 }));
             }));

@@ -39,6 +39,8 @@ namespace MiniPhoto.Tests
 
         static Form1 Open()
         {
+            // a control touched off its own thread then throws, as under a debugger on Windows
+            Control.CheckForIllegalCrossThreadCalls = true;
             Form1 form = new Form1();
             form.Show();
             // the designer's placeholder is 16×16
@@ -80,6 +82,12 @@ namespace MiniPhoto.Tests
                 Assert.Equal(2, list.Items.Count);
                 Assert.Equal(Path.GetDirectoryName(dir), list.Items[1].SubItems[2].Text);
                 Assert.True(addDir.Enabled && Get<Button>(form, "btSubmit").Enabled);
+
+                // selecting a picture shows it at its own size
+                list.Items[0].Selected = true;
+                Pump(() => Get<PictureBox>(form, "pictureBox1").Image.Width == 40);
+                Assert.Equal(new System.Drawing.Size(40, 30), Get<PictureBox>(form, "pictureBox1").Image.Size);
+                Assert.Equal("a.jpg (40×30)", Get<GroupBox>(form, "groupWatermarkPreview").Text);
             }
             Directory.Delete(dir, true);
         }

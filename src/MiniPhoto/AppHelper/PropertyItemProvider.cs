@@ -31,9 +31,9 @@ namespace MiniPhoto.AppHelper
             
             propertyItem.Id = id;
             ASCIIEncoding encoder = new ASCIIEncoding();
-            // The appended space fills the terminator slot, and Len counts it. For example, "abc"
-            // gives 4 bytes and Len 4.
-            propertyItem.Value = encoder.GetBytes(value + " ");
+            // The appended NUL is the terminator type 2 requires, and Len counts it. For example,
+            // "abc" gives 4 bytes and Len 4.
+            propertyItem.Value = encoder.GetBytes(value + "\0");
             propertyItem.Len = value.Length + 1;
             return propertyItem;
         }
