@@ -1136,9 +1136,22 @@ namespace MiniPhoto
                 var m = new ImageCommon();
                 m.ParameterModel = exModel;
 
-                Image newBmp = m.WatermarkReview(originalImage);
-                // The preview is a new bitmap, so the source is released at once.
-                originalImage.Dispose();
+                Image newBmp;
+                try
+                {
+                    newBmp = m.WatermarkReview(originalImage);
+                }
+                catch (OutOfMemoryException)
+                {
+                    // Image.FromFile throws this for a watermark file that is not a picture; the
+                    // preview stays as it was, and Start lists each picture as an error.
+                    return;
+                }
+                finally
+                {
+                    // The preview is a new bitmap, so the source is released at once.
+                    originalImage.Dispose();
+                }
 
                 this.groupWatermarkPreview.Invoke(new MethodInvoker(() =>
                     {

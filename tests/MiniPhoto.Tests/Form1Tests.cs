@@ -60,6 +60,19 @@ namespace MiniPhoto.Tests
                 Assert.Equal("dravavex", Get<Label>(form, "labelCompanyName").Text);
                 Assert.Equal(new System.Drawing.Size(800, 600), Get<PictureBox>(form, "pictureBox1").Image.Size);
                 Assert.Equal("Watermark preview (800×600)", Get<GroupBox>(form, "groupWatermarkPreview").Text);
+
+                // a watermark file that is not a picture leaves the preview as it was
+                Exception unhandled = null;
+                UnhandledExceptionEventHandler seen = (s, e) => unhandled = (Exception)e.ExceptionObject;
+                AppDomain.CurrentDomain.UnhandledException += seen;
+                string notAPicture = Path.GetTempFileName();
+                File.WriteAllText(notAPicture, "text");
+                Get<TextBox>(form, "txtWatermarkImage").Text = notAPicture;
+                Pump(() => false, 1);
+                AppDomain.CurrentDomain.UnhandledException -= seen;
+                File.Delete(notAPicture);
+                Assert.Null(unhandled);
+                Assert.Equal(new System.Drawing.Size(800, 600), Get<PictureBox>(form, "pictureBox1").Image.Size);
             }
         }
 
