@@ -390,13 +390,13 @@ namespace MiniPhoto
                     {
                         ListViewItem item;
 
-                        int Index = this.listImages.Items.Count;
+                        int index = this.listImages.Items.Count;
 
                         foreach (string fileName in fileList)
                         {
-                            Index++;
+                            index++;
                             item = new ListViewItem();
-                            item.Text = Index.ToString();
+                            item.Text = index.ToString();
                             item.SubItems.Add(fileName);
                             // The third column stores the base directory that output paths are
                             // made relative to. The designer gives it width 0, so it is hidden
@@ -882,9 +882,9 @@ namespace MiniPhoto
         /// <summary>
         /// 处理文件（递归方法）
         /// </summary>
-        /// <param name="ex"></param>
+        /// <param name="imageCommon"></param>
         /// <param name="files"></param>
-        private bool MakeThumbnail(ImageCommon ex, Dictionary<string,string> files)
+        private bool MakeThumbnail(ImageCommon imageCommon, Dictionary<string,string> files)
         {
             // Each pass retries only the files that failed in the pass before. It recurses until
             // nothing fails or the user cancels, adding one stack frame per retry. Dictionary
@@ -905,7 +905,7 @@ namespace MiniPhoto
                     });
 
                     this.Invoke(mi);
-                    ex.MakeThumbnail(kvp.Key, kvp.Value);
+                    imageCommon.MakeThumbnail(kvp.Key, kvp.Value);
                 }
                 catch (Exception e)
                 {
@@ -924,7 +924,7 @@ namespace MiniPhoto
             {
                 if (MessageBox.Show(errorString.ToString() + "\r\n" + this.language_IsRetryErrorImage, this.language_ErrorTip, MessageBoxButtons.RetryCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Retry)
                 {
-                    return MakeThumbnail(ex, errorFiles);
+                    return MakeThumbnail(imageCommon, errorFiles);
                 }
             }
             else
@@ -1879,7 +1879,7 @@ namespace MiniPhoto
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            SetConfit();
+            SetConfig();
         }
 
         private void GetConfig()
@@ -2000,7 +2000,7 @@ namespace MiniPhoto
 
             txtWatermarkText.Text = ini.GetString("Watermark", "WatermarkText", "");
 
-            // The colour is stored as eight hex digits, AARRGGBB, the same layout SetConfit
+            // The colour is stored as eight hex digits, AARRGGBB, the same layout SetConfig
             // writes. With HexNumber, int.Parse reads the top bit as the sign, so "FFFFFFFF" gives
             // -1, which is opaque white. "80FF0000" gives red at alpha 128. A malformed value
             // falls back to white.
@@ -2177,7 +2177,7 @@ namespace MiniPhoto
 
        
 
-        private void SetConfit()
+        private void SetConfig()
         {
 
             string iniPath = System.IO.Path.Combine(Application.StartupPath, "MiniPhoto.ini");
