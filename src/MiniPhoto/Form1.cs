@@ -229,18 +229,16 @@ namespace MiniPhoto
             folderBrowserDialog.ShowNewFolderButton = false;
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                string dialogPath = folderBrowserDialog.SelectedPath;
-                AddDirectory(dialogPath);
+                AddDirectory(folderBrowserDialog.SelectedPath);
             }
         }
 
         /// <summary>
         /// 添加一个目录
         /// </summary>
-        /// <param name="path"></param>
-        private void AddDirectory(string path)
+        /// <param name="source"></param>
+        private void AddDirectory(string source)
         {
-            string source = path;
             // GetDirectoryName returns null only for a drive root such as "D:\". For a root, the
             // root itself is the base. For any other folder the parent is the base, so the chosen
             // folder's own name is kept under the output folder. Example: choosing
@@ -797,8 +795,7 @@ namespace MiniPhoto
             string imageFormat = this.comboImageFormat.Text;
             if (Enum.IsDefined(typeof(ImageCommon.MyImageFormat), imageFormat))
             {
-                var parseFormat = (ImageCommon.MyImageFormat)Enum.Parse(typeof(ImageCommon.MyImageFormat), imageFormat);
-                model.ImageFormat = parseFormat;
+                model.ImageFormat = (ImageCommon.MyImageFormat)Enum.Parse(typeof(ImageCommon.MyImageFormat), imageFormat);
             }
             else { model.ImageFormat = ImageCommon.MyImageFormat.原格式; }
 
@@ -872,7 +869,7 @@ namespace MiniPhoto
             model.SmoothingMode = GetSmoothingMode();
             model.CutX = Convert.ToInt32(numCutX.Value);
             model.CutY = Convert.ToInt32(numCutY.Value);
-            model.ImageQuality = Convert.ToInt64(hsImageQuality.Value);
+            model.ImageQuality = hsImageQuality.Value;
             model.Width = Convert.ToInt32(numOutputWidth.Value);
             model.Height = Convert.ToInt32(numOutputHeight.Value);
             model.OutputPath = this.txtToPath.Text.Trim();
@@ -2186,10 +2183,10 @@ namespace MiniPhoto
             // Each channel is written as two uppercase hex digits, alpha first. Opaque white
             // becomes "FFFFFFFF", the format GetConfig parses.
             string WatermarkTextColor = (
-                Convert.ToUInt32(WatermarkColor.A).ToString("X2")
-                + Convert.ToUInt32(WatermarkColor.R).ToString("X2")
-                + Convert.ToUInt32(WatermarkColor.G).ToString("X2")
-                + Convert.ToUInt32(WatermarkColor.B).ToString("X2"));
+                WatermarkColor.A.ToString("X2")
+                + WatermarkColor.R.ToString("X2")
+                + WatermarkColor.G.ToString("X2")
+                + WatermarkColor.B.ToString("X2"));
 
             // Key and section names must match those read in GetConfig. Combo boxes are saved as
             // indices, not text, so they depend on item order staying the same in both languages.

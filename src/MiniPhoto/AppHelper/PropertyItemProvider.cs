@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using MiniPhoto.Properties;
-using System.ComponentModel;
 using System.Resources;
 
 namespace MiniPhoto.AppHelper
@@ -21,7 +20,6 @@ namespace MiniPhoto.AppHelper
         {
             if(propertyItem == null)
             {
-                ComponentResourceManager res = new ComponentResourceManager(typeof(PropertyItemProvider));
                 Bitmap b = Resources.Preview;
                 // PropertyItem has no public constructor, so an item is taken from a bundled
                 // bitmap and then rewritten.
