@@ -23,9 +23,9 @@ namespace MiniPhoto.Imaging.Filters
 				int		x, y;
 				byte	tmp;
 
-				for (x = 0; x < height; x++)
+				for (y = 0; y < height; y++)
 				{
-					for (y = 0; y < width; y++)
+					for (x = 0; x < width; x++)
 					{
 						// Bytes at offsets 0, 1, 2 shift right by one, so (a, b, c) becomes (c, a,
 						// b).
